@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace OpenDll {
+    public partial class Form1 : Form {
+        public Form1() {
+            InitializeComponent();
+        }
+        string url = "";
+        string Name = "";
+        public Form1(string URL, string nameShow) {
+            InitializeComponent();
+            Name = nameShow;
+            url = URL;
+        }
+        /// <summary>
+        /// Title and address are applied on load, after the constructor has stored both.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e) {
+            this.Text = Name;
+            showControl1.ShowDiaglog(url);
+        }
+    }
+}
