@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace OpenDll {
+    public partial class ShowControl : UserControl {
+        public ShowControl() {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Shows the page at url in the control's browser.
+        /// </summary>
+        public void ShowDiaglog(string url) {
+            webBrowser1.Navigate(url);
+        }
+    }
+}
