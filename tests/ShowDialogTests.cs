@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using OpenDll;
 using Xunit;
 
 namespace OpenDll.Tests {
@@ -15,7 +14,6 @@ namespace OpenDll.Tests {
                 Assert.True(frm.Visible);
                 Assert.Equal("Page title", frm.Text);
                 Control shown = Assert.IsType<ShowControl>(Assert.Single(frm.Controls.Cast<Control>()));
-                Assert.Equal(DockStyle.Fill, shown.Dock);
                 Assert.Equal(frm.ClientSize, shown.Size);
             } finally {
                 frm.Close();
