@@ -7,17 +7,17 @@ namespace OpenDll {
             InitializeComponent();
         }
         string url = "";
-        string Name = "";
+        string title = "";
         public Form1(string URL, string nameShow) {
             InitializeComponent();
-            Name = nameShow;
+            title = nameShow;
             url = URL;
         }
         /// <summary>
         /// Title and address are applied on load, after the constructor has stored both.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e) {
-            this.Text = Name;
+            this.Text = title;
             showControl1.ShowDiaglog(url);
         }
     }
