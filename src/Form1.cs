@@ -18,7 +18,7 @@ namespace OpenDll {
         /// </summary>
         private void Form1_Load(object sender, EventArgs e) {
             this.Text = title;
-            showControl1.ShowDiaglog(url);
+            showControl1.ShowUrl(url);
         }
     }
 }

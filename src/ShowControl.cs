@@ -8,7 +8,7 @@ namespace OpenDll {
         /// <summary>
         /// Shows the page at url in the control's browser.
         /// </summary>
-        public void ShowDiaglog(string url) {
+        public void ShowUrl(string url) {
             webBrowser1.Navigate(url);
         }
     }
